@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Migrations.Workflow.Migrations
+{
+    public partial class AddColumnPromotionRequestDetail : Microsoft.EntityFrameworkCore.Migrations.Migration
+    {
+    }
+}
