@@ -1,4 +1,3 @@
-using DAL.Abstracts;
 using Migrations.Workflow;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;

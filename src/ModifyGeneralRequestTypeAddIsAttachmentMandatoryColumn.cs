@@ -7,7 +7,7 @@ namespace Migrations.Workflow.Migrations
 {
     [DbContext(typeof(WorkflowContext))]
     [Migration("20241017094315_ModifyGeneralRequestTypeAddIsAttachmentMandatoryColumn")]
-    public class ModifyGeneralRequestTypeAddIsAttachmentMandatoryColumn : Migration
+    public partial class ModifyGeneralRequestTypeAddIsAttachmentMandatoryColumn : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
