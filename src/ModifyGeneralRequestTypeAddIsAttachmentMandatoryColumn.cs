@@ -20,6 +20,7 @@ namespace Migrations.Workflow.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             // Rolling back discards every stored value of this setting.
+            migrationBuilder.AlterColumn<bool>("IsAttachmentRequired", "GeneralRequestType");
             migrationBuilder.Sql("ALTER TABLE [GeneralRequestType] DROP COLUMN [IsAttachmentRequired]");
         }
     }

@@ -33,9 +33,14 @@ namespace Stubs
 
         protected override void Generate(DropColumnOperation operation, IModel model, MigrationCommandListBuilder builder, bool terminate = true)
         {
-            builder.Append($"ALTER TABLE {Dependencies.SqlGenerationHelper.DelimitIdentifier(operation.Table)} DROP COLUMN {Dependencies.SqlGenerationHelper.DelimitIdentifier(operation.Name)}")
-                .AppendLine(Dependencies.SqlGenerationHelper.StatementTerminator);
+            var helper = Dependencies.SqlGenerationHelper;
+            builder.Append($"ALTER TABLE {helper.DelimitIdentifier(operation.Table)} DROP COLUMN {helper.DelimitIdentifier(operation.Name)}")
+                .AppendLine(helper.StatementTerminator);
             EndStatement(builder);
+        }
+
+        protected override void Generate(AlterColumnOperation operation, IModel model, MigrationCommandListBuilder builder)
+        {
         }
     }
 }
