@@ -2,7 +2,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Migrations.Workflow.Migrations
 {
-    public partial class AddColumnPromotionRequestDetail : Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class AddColumnPromotionRequestDetail : Migration
     {
     }
 }
